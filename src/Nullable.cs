@@ -3,6 +3,6 @@
 /// </summary>
 public class Nullable {
     public static implicit operator bool (Nullable o) {
-        return !(o == null);
+        return o != null;
     }
 }
